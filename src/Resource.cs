@@ -2,7 +2,6 @@
 
 namespace Velrivel.App.Droid
 {
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.2.8.165")]
 	public partial class Resource
 	{
 		/// <summary>
